@@ -2283,10 +2283,9 @@ namespace sscmodssc_
 				// This depends on HttpContext.Current, so it only finds a session when called on a
 				// thread that carries the request context. Called from a thread without one, the
 				// null reference is caught below and the message is lost without any sign.
-				System.Web.SessionState.HttpSessionState session = System.Web.HttpContext.Current.Session;
 				// The session key is matched exactly. If the entry holds some other type, the cast
 				// throws, and that is swallowed as well.
-				ISManager = (ISessionManager)session["SessionManager"];
+				ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				
 				//retriving message Object
 				IMessage IMsg = ISManager.GetMessageObject();
